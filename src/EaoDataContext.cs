@@ -27,6 +27,7 @@ using Integrate.Domain.Tickets;
 using Integrate.Domain.StaticData;
 using Integrate.Domain.Contact;
 using Integrate.Domain.Billing;
+using Integrate.Domain.MobileApp;
 using Integrate.Domain.Scheduling;
 
 namespace Integrate.Domain
@@ -56,9 +57,9 @@ namespace Integrate.Domain
         public virtual DbSet<Comment> Comments { get; set; }
         public virtual DbSet<ControlBankAccount> ControlBankAccounts { get; set; }
         /// <summary>
-        /// Account is resolved through the using directives, so this set and the Accounts set below
+        /// Account is the bank account of this namespace, so this set and the Accounts set below
         /// are two different entity types. The payslip Account is written out in full to keep the
-        /// two apart; removing that qualification would make the name ambiguous and stop the build.
+        /// two apart; without that qualification it would name the bank account too.
         /// </summary>
         public virtual DbSet<Account> BankAccounts { get; set; }
         public virtual DbSet<Bank> Banks { get; set; }
@@ -67,6 +68,7 @@ namespace Integrate.Domain
         public virtual DbSet<EmployerEaoSettings> EmployerEaoSettingses { get; set; }
         public virtual DbSet<EmployerLogo> EmployerLogos { get; set; }
         public virtual DbSet<InActiveEmployer> InActiveEmployers { get; set; }
+        public virtual DbSet<EmployerApp> EmployerApps { get; set; }
         public virtual DbSet<Employee> Employees { get; set; }
         public virtual DbSet<EmployeeBio> EmployeeBios { get; set; }
         public virtual DbSet<Employer_NP> EmployerNps { get; set; }
@@ -167,6 +169,8 @@ namespace Integrate.Domain
         public virtual DbSet<TicketParticipantNote> TicketParticipantNotes { get; set; }
         public virtual DbSet<Note> TicketNotes { get; set; }
         public virtual DbSet<TicketLocation> TicketLocations { get; set; }
+        public virtual DbSet<TicketAttachment> TicketAttachments { get; set; }
+        public virtual DbSet<EntityType> TicketEntityTypes { get; set; }
         /// <summary>
         /// The clocking-device Device. It shares its simple name with the payslip Device, so it has
         /// to be written out in full here and in any configuration that targets it.

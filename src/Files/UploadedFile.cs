@@ -26,7 +26,7 @@ namespace Integrate.Domain.Files
         public DateTime DeletedDate { get; set; }
         public Int32 DeletedByUserID { get; set; }
         public virtual Domain.EAO.StaticMatchedFiles Files { get; set; }
-        public bool ShouldSerializeStaticMatchedFiles()
+        public bool ShouldSerializeFiles()
         {
             return false;
         }

@@ -23,7 +23,7 @@ namespace Integrate.Domain.Files
         public DateTime? DeletedDate { get; set; }
         public int? DeletedByUser { get; set; }
         public virtual Domain.EAO.StaticMatchedFiles Files { get; set; }
-        public bool ShouldSerializeStaticMatchedFiles()
+        public bool ShouldSerializeFiles()
         {
             return false;
         }
