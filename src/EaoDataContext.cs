@@ -460,11 +460,10 @@ namespace Integrate.Domain
             {
                 s.Property(p => p.StaticMatchedID).ValueGeneratedOnAdd();
 
-                // The foreign key for UploadedFiles is declared as the Id property on each
-                // uploaded file.
+                // Each uploaded file holds its parent's StaticMatchedID as its foreign key.
                 s.HasMany(c => c.UploadedFiles)
                  .WithOne(p => p.Files)
-                 .HasForeignKey(fk => fk.Id);
+                 .HasForeignKey("StaticMatchedID");
             });
 
             // This configures UploadedFile, singular, which is a different type from the

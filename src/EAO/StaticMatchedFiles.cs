@@ -4,11 +4,7 @@ using Integrate.Domain.Files;
 
 namespace Integrate.Domain.EAO;
 
-/// <summary>
-/// The schema is written inside the table name string, not in the Schema property. EF Core
-/// therefore treats it as one table name that contains a dot.
-/// </summary>
-[Table("Garnishee.StaticMatched_Files")]
+[Table("StaticMatched_Files", Schema = "Garnishee")]
 public class StaticMatchedFiles
 {
     [Key]

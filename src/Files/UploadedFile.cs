@@ -4,10 +4,7 @@ using SA = System.ComponentModel.DataAnnotations.Schema;
 
 namespace Integrate.Domain.Files
 {
-    /// <summary>
-    /// The schema is written into the table name string rather than set through Schema.
-    /// </summary>
-    [SA.Table("dbo.[dbv3_UploadedFile]")]
+    [SA.Table("dbv3_UploadedFile", Schema = "dbo")]
     public class UploadedFile
     {
         [DA.Key]

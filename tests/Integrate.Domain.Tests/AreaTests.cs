@@ -257,7 +257,7 @@ public class AreaTests : IClassFixture<Database>
             c.EmployerUnmatchedEaos.Add(new EmployerUnmatchedEao { Alpha1 = "U1" });
             c.EmployerUnmatchedEaoHistories.Add(new EmployerUnmatchedEaoHistory { CapitalBalance = 6m });
             c.StaticMatchedTransactions.Add(new StaticMatchedTransaction { Debt_Type = "Loan" });
-            var files = new StaticMatchedFiles { UploadFileID = 9, UploadedFiles = [new UploadedFiles { Filename = "a.pdf" }] };
+            var files = new StaticMatchedFiles { UploadFileID = 9, UploadedFiles = [new UploadedFiles { Filename = "a.pdf" }, new UploadedFiles { Filename = "c.pdf" }] };
             c.StaticMatchedFile.Add(files);
             c.Set<UploadedFile>().Add(new UploadedFile { OriginalFileName = "b.pdf", Files = files });
             c.DetailCreditorPayments.Add(new DetailCreditorPayment { PaymentRef = "CR1", Amount = 10m });
@@ -276,8 +276,8 @@ public class AreaTests : IClassFixture<Database>
         Assert.Equal("U1", context.EmployerUnmatchedEaos.Single().Alpha1);
         Assert.Equal(6m, context.EmployerUnmatchedEaoHistories.Single().CapitalBalance);
         Assert.Equal("Loan", context.StaticMatchedTransactions.Single().Debt_Type);
-        Assert.Equal("a.pdf", context.StaticMatchedFile.Include(f => f.UploadedFiles).Single().UploadedFiles!.Single().Filename);
-        Assert.Equal(9, context.UploadedFiles.Include(f => f.Files).Single().Files.UploadFileID);
+        Assert.Equal(["a.pdf", "c.pdf"], context.StaticMatchedFile.Include(f => f.UploadedFiles).Single().UploadedFiles!.Select(f => f.Filename).Order());
+        Assert.All(context.UploadedFiles.Include(f => f.Files), f => Assert.Equal(9, f.Files.UploadFileID));
         Assert.Equal("b.pdf", context.Set<UploadedFile>().Single().OriginalFileName);
         Assert.Equal(10m, context.DetailCreditorPayments.Single().Amount);
         Assert.Equal(20m, context.DetailMagistratePayments.Single().Amount);

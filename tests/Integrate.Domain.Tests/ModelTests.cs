@@ -27,6 +27,8 @@ public class ModelTests : IClassFixture<Database>
         var script = context.Database.GenerateCreateScript();
         Assert.Contains("CREATE TABLE [Bank_Account]", script);
         Assert.Contains("CREATE TABLE [SMBank]", script);
+        Assert.Contains("CREATE TABLE [Garnishee].[StaticMatched_Files]", script);
+        Assert.Contains("CREATE TABLE [dbo].[dbv3_UploadedFile]", script);
     }
 
     [Fact]
