@@ -16,24 +16,24 @@ namespace Integrate.Domain.MobileApp
         [Key]
         public int EmployerId { get; set; }
 
-        //
-        // Summary:
-        //     Enables/Disables employee access to the "E-Payslip" section
+        /// <summary>
+        /// Enables/Disables employee access to the "E-Payslip" section
+        /// </summary>
         public bool EPayslip { get; set; }
 
-        //
-        // Summary:
-        //     Enables/Disables employee access to the "E-Clocker" section
+        /// <summary>
+        /// Enables/Disables employee access to the "E-Clocker" section
+        /// </summary>
         public bool EClocker { get; set; }
 
-        //
-        // Summary:
-        //     Enables/Disables employee access to the "M-Advice" section
+        /// <summary>
+        /// Enables/Disables employee access to the "M-Advice" section
+        /// </summary>
         public bool MAdvice { get; set; }
 
-        //
-        // Summary:
-        //     Enables/Disables employee access to the "Ticket" attachments
+        /// <summary>
+        /// Enables/Disables employee access to the "Ticket" attachments
+        /// </summary>
         public bool TicketAttachments { get; set; }
     }
 }

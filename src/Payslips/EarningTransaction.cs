@@ -32,11 +32,11 @@ public class EarningTransaction
 	public string? UAlpha1 { get; set; }
 	public string? UAlpha2 { get; set; }
 	public string? UAlpha3 { get; set; }
+	public string? UAlpha4 { get; set; }
 	/// <summary>
 	/// A set DateDeleted marks the row as deleted, so readers filter on it rather than on row
 	/// absence.
 	/// </summary>
-	public string? UAlpha4 { get; set; }
 	[Column("Deleted_Date")]
 	public DateTime? DateDeleted { get; set; }
 }

@@ -10,11 +10,11 @@ public class Template
 	public int Id { get; set; }
 	public int EmployerId { get; set; }
 	public string? Name { get; set; }
+	public int LanguageId { get; set; }
 	/// <summary>
 	/// Refers to the StandardTemplate this one was copied from, and is non-nullable, so every
 	/// template has a base.
 	/// </summary>
-	public int LanguageId { get; set; }
 	public int BasedOnId { get; set; }
 	public string? PayslipDate { get; set; }
 	public string? PayMethod { get; set; }

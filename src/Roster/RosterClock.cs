@@ -9,11 +9,11 @@ namespace Integrate.Domain.Roster;
 [Table("Clock", Schema = "Roster")]
 public class RosterClock
 {
+	[Key]
+	public int Id { get; set; }
 	/// <summary>
 	/// Each row belongs to one RosterSchedule through ScheduleId.
 	/// </summary>
-	[Key]
-	public int Id { get; set; }
 	public int ScheduleId { get; set; }
 	public byte ClockTypeId { get; set; }
 	public DateTime ClockDate { get; set; }

@@ -26,11 +26,11 @@ public class RosterClockSync
 	public ClockSyncTypeEnum ClockTypeId { get; set; }
 	public int? ScheduleId { get; set; }
 	public int? ShiftId { get; set; }
+	public int? SiteId { get; set; }
 	/// <summary>
 	/// Year, Month and Day are held apart from Timestamp, so they must be kept in step with the
 	/// date they split.
 	/// </summary>
-	public int? SiteId { get; set; }
 	public int Year { get; set; }
 	public int Month { get; set; }
 	public int Day { get; set; }
@@ -40,9 +40,9 @@ public class RosterClockSync
 	public bool? InIsAuthentic { get; set; }
 	public DateTime? ClientOutDate { get; set; }
 	public DateTime? AdjustedOutDate { get; set; }
+	public bool? OutIsAuthentic { get; set; }
 	/// <summary>
 	/// DateProcessed stays null until the pair has been handled.
 	/// </summary>
-	public bool? OutIsAuthentic { get; set; }
 	public DateTime? DateProcessed { get; set; }
 }

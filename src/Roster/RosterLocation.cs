@@ -18,15 +18,15 @@ public class RosterLocation
 	public decimal? Latitude { get; set; }
 	public int? CityId { get; set; }
 	public bool HasWifi { get; set; }
+	public bool CanClock { get; set; }
 	/// <summary>
 	/// MarkerRadius and EnforceRadius are both nullable, so code reading them must decide what a
 	/// missing value means.
 	/// </summary>
-	public bool CanClock { get; set; }
 	public int? MarkerRadius { get; set; }
+	public bool? EnforceRadius { get; set; }
 	/// <summary>
 	/// A set DateTerminated marks the location as no longer active while the row is kept.
 	/// </summary>
-	public bool? EnforceRadius { get; set; }
 	public DateTime? DateTerminated { get; set; }
 }

@@ -16,10 +16,10 @@ public class RosterScheduleVariance
 	/// </summary>
 	public int ScheduleId { get; set; }
 	public int VarianceId { get; set; }
+	public DateTime DateCreated { get; set; }
 	/// <summary>
 	/// DateActioned and UserActioned stay null until the variance is accepted or rejected.
 	/// </summary>
-	public DateTime DateCreated { get; set; }
 	public DateTime? DateActioned { get; set; }
 	public string? UserActioned { get; set; }
 	public int? CommentId { get; set; }

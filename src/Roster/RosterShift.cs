@@ -14,19 +14,19 @@ public class RosterShift
 	public int EmployerId { get; set; }
 	public string? Code { get; set; }
 	public string? Description { get; set; }
+	public string? RowClass { get; set; }
 	/// <summary>
 	/// StartTime and EndTime are times of day; a shift ending past midnight has EndTime earlier
 	/// than StartTime.
 	/// </summary>
-	public string? RowClass { get; set; }
 	public TimeSpan? StartTime { get; set; }
 	public TimeSpan? EndTime { get; set; }
 	public decimal? Weighting { get; set; }
 	public bool CanClock { get; set; }
 	public bool IsManual { get; set; }
+	public bool IsOvertime { get; set; }
 	/// <summary>
 	/// Break length in whole minutes, stored separately from the shift times.
 	/// </summary>
-	public bool IsOvertime { get; set; }
 	public int BreakMinutes { get; set; }
 }

@@ -13,17 +13,17 @@ namespace Integrate.Domain.Roster
 		public int Id { get; set; }
 		public int EmployeeId { get; set; }
 		public DateTime StartDate { get; set; }
+		public DateTime EndDate { get; set; }
 		/// <summary>
 		/// IsAccepted is nullable, so null means the timesheet has not yet been accepted or
 		/// rejected.
 		/// </summary>
-		public DateTime EndDate { get; set; }
 		public bool? IsAccepted { get; set; }
+		public string? Reason { get; set; }
 		/// <summary>
 		/// Checksum is kept as a plain int; any change to the detail lines must be reflected in it
 		/// by the code that writes it.
 		/// </summary>
-		public string? Reason { get; set; }
 		public int Checksum { get; set; }
 	}
 }

@@ -12,10 +12,10 @@ public class TimesheetDescription
 	[Key]
 	public int Id { get; set; }
 	public int EmployerId { get; set; }
+	public string? Name { get; set; }
 	/// <summary>
 	/// Only descriptions flagged as visible are meant to be offered for selection.
 	/// </summary>
-	public string? Name { get; set; }
 	public bool IsVisible { get; set; }
 
 }

@@ -12,11 +12,11 @@ namespace Integrate.Domain.Roster
 		[Key]
 		public int Id { get; set; }
 		public int TimesheetId { get; set; }
+		public int DescriptionId { get; set; }
 		/// <summary>
 		/// Units is paired with the free-text UnitType, so the same number can mean hours or
 		/// another unit.
 		/// </summary>
-		public int DescriptionId { get; set; }
 		public decimal Units { get; set; }
 		public string? UnitType { get; set; }
 	}

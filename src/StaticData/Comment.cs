@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Integrate.Domain.StaticData
 {
     /// <summary>
-    /// Although the file is named Employer, this class is Comment mapped to dbo.dbV3_Comment.
+    /// Maps dbo.dbV3_Comment.
     /// </summary>
     [Table("dbV3_Comment", Schema = "dbo")]
     public class Comment

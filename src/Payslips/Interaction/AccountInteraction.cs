@@ -14,10 +14,10 @@ public class AccountInteraction
 	public Guid AccountId { get; set; }
 	public DateTime Timestamp { get; set; }
 	public int InteractionTypeId { get; set; }
+	public string? Summary { get; set; }
 	/// <summary>
 	/// EntityId is nullable, since not every interaction concerns a specific entity.
 	/// </summary>
-	public string? Summary { get; set; }
 	public Guid? EntityId { get; set; }
 	public string? Action { get; set; }
 }

@@ -9,10 +9,10 @@ namespace Integrate.Domain.Payslips.Payslip;
 public class AutoPayslip
 {
 	public Guid Id { get; set; }
+	public Guid AccountId { get; set; }
 	/// <summary>
 	/// PayrollDate is a string, matching the payroll date format used on other payslip tables.
 	/// </summary>
-	public Guid AccountId { get; set; }
 	public string? PayrollDate { get; set; }
 	public int EmployeeId { get; set; }
 }

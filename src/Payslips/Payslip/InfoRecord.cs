@@ -13,11 +13,11 @@ public class InfoRecord
 	public int Id { get; set; }
 	public int EmployerId { get; set; }
 	public int EmployeeId { get; set; }
+	public string? PayrollDate { get; set; }
 	/// <summary>
 	/// ColumnLocation, FieldNo and FieldValue are all strings, so any numeric meaning is parsed by
 	/// the reader.
 	/// </summary>
-	public string? PayrollDate { get; set; }
 	public string? ColumnLocation { get; set; }
 	public string? FieldNo { get; set; }
 	public string? FieldValue { get; set; }
