@@ -27,10 +27,9 @@ namespace Integrate.Domain
                     .LogTo(Console.WriteLine, Microsoft.Extensions.Logging.LogLevel.Debug);
             }
 
-            var contextOptions = optionsBuilder.Options;
             // The factory constructor takes DbContextOptions<EaoDataContext>, so the options must
             // be registered before the factory is resolved.
-            services.AddSingleton(contextOptions);
+            services.AddSingleton(optionsBuilder.Options);
             return services.AddSingleton<IEaoDataContextFactory, EaoDataContextFactory>();
         }
     }

@@ -1,4 +1,3 @@
-using Integrate.Domain.Payslips.Account;
 using System;
 using SA = System.ComponentModel.DataAnnotations.Schema;
 using DA = System.ComponentModel.DataAnnotations;
